@@ -53,7 +53,7 @@ public static class Scenes
 
     static void Level()
     {
-        GameObject game = new GameObject("Game", typeof(AudioSource), typeof(UIAllCounters));
+        GameObject game = new GameObject("Game", typeof(AudioSource), typeof(UIAllCounters), typeof(UIOptionsMenu));
         game.AddComponent<UIControllerGame>().winSound = new AudioClip { name = "win" };
         Ui("NormalUI");
         Ui("DeadUI");

@@ -27,6 +27,27 @@ public class LevelTests : EngineTest
     }
 
     [Fact]
+    public void EscapePausesWithTheOptionsMenuAndMovesTheCamerasOfTypeTwo()
+    {
+        SaveLoadData.changeCam(2);
+        Run("load level01", "frames 1");
+        Find("Player").transform.position = new Vector3(3, 1, 7);
+
+        Run("key Escape", "frames 1");
+        Assert.True(Time.timeScale < 0.001f);
+        Assert.True(Cursor.visible);
+        Assert.Equal(1, ScaleX("CameraOptions"));
+        Assert.Equal(3, Find("Cameras").transform.position.x);
+        Assert.DoesNotContain("error", output.ToString());
+
+        Find("Player").transform.position = new Vector3(-4, 1, 0);
+        Run("key Escape", "frames 1");
+        Assert.Equal(0, ScaleX("CameraOptions"));
+        Assert.Equal(1f, Time.timeScale);
+        Assert.Equal(-4, Find("Cameras").transform.position.x);
+    }
+
+    [Fact]
     public void WinScreenFreezesThePlayerShowsTheResultsAndReturnGoesOn()
     {
         Run("load level03", "touch Hazard", "frames 1", "key Return", "frames 2");
