@@ -794,7 +794,7 @@ public class UIControllerGame : MonoBehaviour
             {
                 TimeW.color = new Color(0.9f, 0.18f, 0.9f, 1f);
             }
-            SaveLoadData.actualLevel("level11");
+            SaveLoadData.actualLevel("level30");
             if (PlayerPrefs.GetInt("time29") == 0 || UIAllCounters.deathN < PlayerPrefs.GetInt("deaths29"))
             {
                 SaveLoadData.recordDeaths(UIAllCounters.deathN);

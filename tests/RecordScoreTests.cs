@@ -36,6 +36,16 @@ public class RecordScoreTests : EngineTest
     }
 
     [Fact]
+    public void AWinInLevel29GoesOnToLevel30()
+    {
+        Win("level29", deaths: 0, frames: 10, stars: 0);
+        Assert.Equal("level30", PlayerPrefs.GetString("lv"));
+
+        Run("key Return", "frames 1");
+        Assert.Equal("level30", Application.loadedLevelName);
+    }
+
+    [Fact]
     public void OutsideTheLevelScenesNothingIsSaved()
     {
         Run("load puzzle", "call SaveLoadData recordTime 12", "call SaveLoadData recordDeaths 3", "call SaveLoadData recordStars 2");
