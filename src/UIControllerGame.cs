@@ -116,8 +116,7 @@ public class UIControllerGame : MonoBehaviour
         winUI.transform.localScale = new Vector3(1, 1, 1);
         cameraUI.transform.localScale = new Vector3(0, 1, 1);
         // Close to zero rather than zero, so the game is all but frozen while Update keeps running
-        // and reading keys. isPause runs after this in the same Update and sets timeScale again,
-        // so its value is the one that stands for the frame.
+        // and reading keys. isPause runs after this in the same Update and leaves it as it is.
         Time.timeScale = 0.00001f;
         // isWin runs every frame while sWin is set, so canPlay limits the win sound to one play
         // per scene load.
@@ -160,10 +159,9 @@ public class UIControllerGame : MonoBehaviour
             Cursor.visible = true;
             Time.timeScale = 0.00001f;
         }
-        else
+        else if (!sWin)
         {
-            // Runs every frame that sPause is false, so any timeScale set earlier in the same
-            // Update, including the win screen's, is overwritten here.
+            // Runs every frame that neither pause nor the win screen holds the game frozen.
             Time.timeScale = 1f;
         }
     }

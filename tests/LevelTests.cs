@@ -62,6 +62,10 @@ public class LevelTests : EngineTest
         Assert.Equal("2", Find("TimeWin").GetComponent<Text>().text);
         Assert.Equal("1", Find("DeathWin").GetComponent<Text>().text);
         Assert.Equal(new[] { 1.3f, 1.3f, 1f }, new[] { ScaleX("star01b"), ScaleX("star02b"), ScaleX("star03b") });
+        Assert.True(Time.timeScale < 0.001f);
+        float timeN = Find("Game").GetComponent<UIAllCounters>().timeN;
+        Run("frames 50");
+        Assert.Equal(timeN, Find("Game").GetComponent<UIAllCounters>().timeN, 0.001f);
 
         Run("key Return", "frames 1");
         Assert.Equal("level04", Application.loadedLevelName);
