@@ -8,7 +8,6 @@ namespace UnityEngine
 {
     public enum KeyCode
     {
-        None = 0,
         Return = 13,
         Escape = 27,
     }
@@ -58,8 +57,6 @@ namespace UnityEngine
 
     public static class Debug
     {
-        public static void Log(object message) => Console.WriteLine(message);
-
         public static void LogError(object message) => Console.Error.WriteLine("error: " + message);
     }
 

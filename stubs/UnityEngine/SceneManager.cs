@@ -21,8 +21,6 @@ namespace UnityEngine.SceneManagement
         /// <summary>Every object of the loaded scene, active or not.</summary>
         public static IReadOnlyList<GameObject> sceneObjects => objects;
 
-        public static int sceneCountInBuildSettings => scenes.Count;
-
         /// <summary>Registers a scene in build order; its index is the count before it.</summary>
         public static void AddScene(string name, Action build) => scenes.Add((name, build));
 
