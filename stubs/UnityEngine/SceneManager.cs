@@ -93,10 +93,6 @@ namespace UnityEngine.SceneManagement
                     {
                         objects.Remove(gameObject);
                     }
-                    else if (obj is Component component)
-                    {
-                        component.gameObject.components.Remove(component);
-                    }
                 }
                 destroyed.Clear();
                 inFrame = false;
