@@ -24,15 +24,15 @@ public class Ranks : MonoBehaviour
 	{
 		// GameObject.Find only returns active objects, so all nine badges must be active in the
 		// scene when Awake runs. If any is missing, determineRank will fail on that badge.
-		rank01 = GameObject.Find ("Rank01") as GameObject;
-		rank02 = GameObject.Find ("Rank02") as GameObject;
-		rank03 = GameObject.Find ("Rank03") as GameObject;
-		rank04 = GameObject.Find ("Rank04") as GameObject;
-		rank05 = GameObject.Find ("Rank05") as GameObject;
-		rank06 = GameObject.Find ("Rank06") as GameObject;
-		rank07 = GameObject.Find ("Rank07") as GameObject;
-		rank08 = GameObject.Find ("Rank08") as GameObject;
-		rank09 = GameObject.Find ("Rank09") as GameObject;
+		rank01 = GameObject.Find ("Rank01");
+		rank02 = GameObject.Find ("Rank02");
+		rank03 = GameObject.Find ("Rank03");
+		rank04 = GameObject.Find ("Rank04");
+		rank05 = GameObject.Find ("Rank05");
+		rank06 = GameObject.Find ("Rank06");
+		rank07 = GameObject.Find ("Rank07");
+		rank08 = GameObject.Find ("Rank08");
+		rank09 = GameObject.Find ("Rank09");
 
 		// The sum is built in Awake and read in Start. A level with no saved stars adds 0, so a
 		// fresh save gives 0 stars and rank 0.
