@@ -21,7 +21,7 @@ public class UIControllerGame : MonoBehaviour
     RectTransform s2;
     RectTransform s3;
     bool canPlay = true;
-    bool w = true;
+    bool canRecord = true;
     GameObject player;
     GameObject camObj;
     public AudioClip winSound;
@@ -141,7 +141,7 @@ public class UIControllerGame : MonoBehaviour
         deadUI.transform.localScale = new Vector3(1, 1, 1);
         winUI.transform.localScale = new Vector3(0, 1, 1);
         // Return reloads the current scene. This restarts the level and every per-scene value,
-        // such as w and canPlay. The static counters are not reset by the reload.
+        // such as canRecord and canPlay. The static counters are not reset by the reload.
         if (Input.GetKeyDown("return"))
         {
             Application.LoadLevel(Application.loadedLevel);
@@ -178,11 +178,11 @@ public class UIControllerGame : MonoBehaviour
         {
             MyButton.onClick.Invoke();
         }
-        // w keeps this block to a single pass per win, because showScore runs every frame on the
-        // win screen. The order matters: the texts read deathN, then recordScore compares deathN
-        // with the saved best, and only after that is deathN reset to 0. If the reset came first,
-        // the screen would show 0 and 0 would be saved as the fewest deaths.
-        if (w)
+        // canRecord keeps this block to a single pass per win, because showScore runs every frame
+        // on the win screen. The order matters: the texts read deathN, then recordScore compares
+        // deathN with the saved best, and only after that is deathN reset to 0. If the reset came
+        // first, the screen would show 0 and 0 would be saved as the fewest deaths.
+        if (canRecord)
         {
             // The time is shown as whole seconds with the fraction dropped, so 45.9 shows as 45.
             TimeW.text = string.Empty + (int)GetComponent<UIAllCounters>().timeN;
@@ -192,7 +192,7 @@ public class UIControllerGame : MonoBehaviour
             // carrying into the next scene.
             UIAllCounters.haveKey = false;
             UIAllCounters.deathN = 0;
-            w = false;
+            canRecord = false;
         }
 
         // The checks are nested, so a star count of n enlarges the first n stars. For example, 2
